@@ -1,13 +1,11 @@
 using UnityEngine;
 
-/// <summary>
-/// Holds a ZombieAI reference that is never assigned here.
-/// </summary>
 public class ZombieEat : MonoBehaviour {
     ZombieAI _zombieAI;
 	// Use this for initialization
 	void Start () {
-	    
+	    if(!_zombieAI)
+	    _zombieAI = GetComponent<ZombieAI>();
 	}
 	
 	// Update is called once per frame
@@ -17,6 +15,6 @@ public class ZombieEat : MonoBehaviour {
 
     public void zombieEating()
     {
-        
+        _zombieAI._zombieAnim.Eat();
     }
 }
