@@ -24,7 +24,7 @@ public static class Scene {
 		ZombieAnimations clips = prefab.AddComponent<ZombieAnimations>();
 		clips._walk = new AnimationClip { name = "walk" };
 		clips._creeping = new AnimationClip { name = "creeping" };
-		prefab.AddComponent<ZombieCashing>();
+		prefab.AddComponent<ZombieChasing>();
 		prefab.AddComponent<ZombieEat>();
 		GameObject spawner = new GameObject("spawner");
 		spawner.transform.position = new Vector3(10, 0, 5);

@@ -7,7 +7,7 @@ public class ZombieAI : MonoBehaviour {
 	public GameObject _player;
 	public ZombieAnimations _zombieAnim;
 	public bool _creeping;
-	ZombieCashing _zombieCashing;
+	ZombieChasing _zombieChasing;
 
 	void Start () {
 		if(!_anim)
@@ -20,13 +20,13 @@ public class ZombieAI : MonoBehaviour {
 			_player = GameObject.FindGameObjectWithTag("Player");
 		if(!_zombieAnim)
 			_zombieAnim = GetComponent<ZombieAnimations>();
-		if(!_zombieCashing)
-			_zombieCashing = GetComponent<ZombieCashing>();
+		if(!_zombieChasing)
+			_zombieChasing = GetComponent<ZombieChasing>();
 	}
 	void Update () {
 		if(_creeping)
-			_zombieCashing.Creeping();
+			_zombieChasing.Creeping();
 		else
-			_zombieCashing.Chasing();
+			_zombieChasing.Chasing();
 	}
 }

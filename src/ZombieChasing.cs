@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class ZombieCashing : MonoBehaviour {
+public class ZombieChasing : MonoBehaviour {
     ZombieAI _zombieAI;
     void Start () {
 	
