@@ -34,7 +34,7 @@ public static class Scene {
 		game.AddComponent<level_enemies>().levelenmies = 5;
 		GameObject wave = new GameObject("wave 2");
 		wave.SetActive(false);
-		game.AddComponent<enemysecltion2n>().enemies = wave;
+		game.AddComponent<SecondWave>().enemies = wave;
 		GameObject prompt = new GameObject("continue"), buttons = new GameObject("menu buttons");
 		buttons.SetActive(false);
 		menutap menu = game.AddComponent<menutap>();

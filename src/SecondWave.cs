@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class enemysecltion2n : MonoBehaviour {
+public class SecondWave : MonoBehaviour {
 	public GameObject enemies;
 	// Use this for initialization
 	void Start () {
