@@ -7,7 +7,7 @@ public class GameManager : MonoBehaviour {
 	/// <summary>
 	/// Statics persist across scene loads, so ResetData must clear them per scene.
 	/// </summary>
-	public static bool _PlayCOtrol;
+	public static bool _playControl;
 	public static bool _playerdie;
 	public static bool _levelload;
 	public static int _enemiesKilled = 0;
@@ -25,7 +25,7 @@ public class GameManager : MonoBehaviour {
 	void ResetData()
 	{
 		_enemiesKilled = 0;
-		_PlayCOtrol = false;
+		_playControl = false;
 		_levelload = false;
 	}
 }
