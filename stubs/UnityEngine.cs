@@ -9,7 +9,7 @@ namespace UnityEngine {
 		public string name;
 		public static implicit operator bool (Object o) { return o != null; }
 		public static Object Instantiate (Object original, Vector3 position, Quaternion rotation) {
-			GameObject from = original as GameObject ?? ((Component)original).gameObject;
+			GameObject from = ((Component)original).gameObject;
 			GameObject copy = new GameObject(from.name + "(Clone)") { tag = from.tag };
 			copy.components.Clear();
 			foreach(Component c in from.components) {
@@ -18,7 +18,7 @@ namespace UnityEngine {
 				copy.components.Add(clone);
 			}
 			copy.transform.position = position;
-			return original is GameObject ? copy : copy.components[from.components.IndexOf((Component)original)];
+			return copy.components[from.components.IndexOf((Component)original)];
 		}
 	}
 	public class GameObject : Object {
